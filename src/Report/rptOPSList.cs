@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using DrSofts.Clients.Dbs;
-using DrSofts.Clients.Commons;
+using QuaroLix.Clients.Dbs;
+using QuaroLix.Clients.Commons;
 
 namespace Trace.Report
 {

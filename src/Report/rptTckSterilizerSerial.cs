@@ -84,7 +84,7 @@ namespace Trace.Report
             this.xrLabelGH = new XRLabel();
             this.xrLabelGC = new XRLabel();
             this.xrTable3.BeginInit();
-            this.bindingSource1.BeginInit();
+            ((ISupportInitialize)this.bindingSource1).BeginInit();
             this.xrTable2.BeginInit();
             this.xrTable1.BeginInit();
             this.BeginInit();
@@ -244,7 +244,7 @@ namespace Trace.Report
             this.Bands.AddRange(new Band[] { this.Detail, this.PageHeader, this.PageFooter, this.ReportHeader });
             this.DataSource = this.bindingSource1;
             this.xrTable3.EndInit();
-            this.bindingSource1.EndInit();
+            ((ISupportInitialize)this.bindingSource1).EndInit();
             this.xrTable2.EndInit();
             this.xrTable1.EndInit();
             this.EndInit();

@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using DrSofts.Clients.Commons;
+using QuaroLix.Clients.Commons;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DrSofts.Clients.Dbs;
+using QuaroLix.Clients.Dbs;
 namespace Trace.Opration.RptSupplies
 {
     /// <summary>

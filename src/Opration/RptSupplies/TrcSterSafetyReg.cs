@@ -2,8 +2,8 @@ namespace Trace.Opration.RptSupplies
 {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DrSofts.Clients.Commons;
-    using DrSofts.Clients.Dbs;
+    using QuaroLix.Clients.Commons;
+    using QuaroLix.Clients.Dbs;
     using System;
     using System.ComponentModel;
     using System.Data;
