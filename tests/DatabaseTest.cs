@@ -2,6 +2,7 @@ namespace Trace.Tests
 {
     using System;
     using System.Data;
+    using System.Data.SqlClient;
     using System.IO;
     using Microsoft.ApplicationBlocks.Data;
     using NUnit.Framework;
@@ -31,9 +32,9 @@ namespace Trace.Tests
             File.Delete(file);
         }
 
-        protected void Sql(string sql)
+        protected void Sql(string sql, params SqlParameter[] parameters)
         {
-            SqlHelper.ExecuteNonQuery(ConnectionString, CommandType.Text, sql);
+            SqlHelper.ExecuteNonQuery(ConnectionString, CommandType.Text, sql, parameters);
         }
 
         protected DataTable Query(string sql)
