@@ -34,13 +34,14 @@ namespace QuaroLix.Clients.Commons
         /// </summary>
         public static bool ToBoolean(object value)
         {
+            string text = ToString(value);
             bool flag;
             decimal number;
-            if (bool.TryParse(ToString(value), out flag))
+            if (bool.TryParse(text, out flag))
             {
                 return flag;
             }
-            return decimal.TryParse(ToString(value), out number) && number != 0;
+            return decimal.TryParse(text, out number) && number != 0;
         }
     }
 }
