@@ -57,7 +57,7 @@ namespace Trace.Tests
         public void OperationListPrintsPatientFirstFourPackagesTicksAndCounts()
         {
             DataTable patient = Table("cPatientName", "cSex", "cOld", "cCaseCode", "DeptName", "cBefDrugKeenHis", "cOPSRoom", "cBefBloodType", "dInDate", "dOutDate", "cOPSName", "cOtherBlood", "cBiaoBenid", "cOverwhyid");
-            patient.Rows.Add("王五", "男", "45", "C100", "外科", "青霉素", "3", "A", "2026-12-01 08:30", "2026-12-01 11:45", "阑尾切除术", "无", "2", "3");
+            patient.Rows.Add("王五", "男", "45", "C100", "外科", "青霉素", "3", "A", "2026-12-01 08:30", "2026-12-01 14:45", "阑尾切除术", "无", "2", "3");
             DataTable packages = Table("cPackageType", "iAssignedOpID", "iPackagedOpID", "cSterilizerName", "cSterilizerSerial", "dMJDate", "dODDate");
             for (int i = 1; i <= 5; i++)
             {
@@ -74,7 +74,7 @@ namespace Trace.Tests
             string tick = Data.CurrentDirectory + "\\picture\\对号2.jpg";
 
             StringAssert.Contains("姓        名  王五  性    别  男  年  龄  45  科    室  外科  病案号  C100", text);
-            StringAssert.Contains("入室时间  12-01-08-30  出室时间  12-01-11-45", text);
+            StringAssert.Contains("入室时间  12-01-08-30  出室时间  12-01-14-45", text);
             CollectionAssert.Contains(lines, "止血钳 | 4 | 2 | 6 | 6");
             CollectionAssert.Contains(lines, "纱布 | 10 | 5 | 15 | 15");
             StringAssert.Contains("物品名称  包4  包装者  14\\34  灭菌器编号  1号锅", text);
@@ -127,12 +127,15 @@ namespace Trace.Tests
         public void StaffSuppliesLooksUpNamesAndFallsBackToHeadNurse()
         {
             TrcStaffSupplies report = new TrcStaffSupplies { WorkStationName = "消毒供应中心", WorkStationNurser = "99", StartDate = "2026-12-01", EndDate = "2026-12-31" };
-            report.DataSource = Supplies();
+            DataSet1 supplies = Supplies();
+            supplies.Tables["TrcRptSupplies"].Rows.Add(new DateTime(2026, 12, 3, 8, 0, 0), null, null, "1", "B003");
+            report.DataSource = supplies;
 
             string[] lines = Print(report);
             CollectionAssert.Contains(lines, "护理站:  消毒供应中心  日期:  2026-12-01  ~  2026-12-31  护士长:  护士长");
             CollectionAssert.Contains(lines, "2026-12-01 09:05 | 3M化学指示卡 | B001 | 2026/06/01 | 2027/06/01 | 张三 | 李四 | 合格 | 正常");
             CollectionAssert.Contains(lines, "2026-12-02 14:00 |  | B002 | 2026/07/01 | 2027/07/01 |  |  |  | ");
+            CollectionAssert.Contains(lines, "2026-12-03 08:00 | 3M化学指示卡 | B003 |  |  |  |  |  | ");
         }
 
         [Test]

@@ -31,8 +31,8 @@ namespace Trace.Report
             xrLabelgm.Text = dr["cBefDrugKeenHis"].ToString();
             xrLabelroom.Text = dr["cOPSRoom"].ToString();
             xrLabelxx.Text = dr["cBefBloodType"].ToString();
-            xrLabelin.Text = Common.ToDatetime(dr["dInDate"]).ToString("MM-dd-hh-mm");
-            xrLabelout.Text = Common.ToDatetime(dr["dOutDate"]).ToString("MM-dd-hh-mm");
+            xrLabelin.Text = Common.ToDatetime(dr["dInDate"]).ToString("MM-dd-HH-mm");
+            xrLabelout.Text = Common.ToDatetime(dr["dOutDate"]).ToString("MM-dd-HH-mm");
             xrLabelopsname.Text = dr["cOPSName"].ToString();
             xrLabelztx.Text = dr["cOtherBlood"].ToString();
             xrLabelytx.Text = dr["cOtherBlood"].ToString();

@@ -202,7 +202,7 @@ namespace Trace.Report
             this.xrBarCode1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", this.bindingSource1, "iSterilizerSerialId") });
             this.xrBarCode1.Location = new Point(8, 0x21);
             this.xrBarCode1.Name = "xrBarCode1";
-            this.xrBarCode1.PaddingInfo = new PaddingInfo(0, 0, 0, 0, 100f);
+            this.xrBarCode1.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
             this.xrBarCode1.Size = new Size(0x7d, 50);
             generator.CharacterSet = Code128Charset.CharsetA;
             this.xrBarCode1.Symbology = generator;

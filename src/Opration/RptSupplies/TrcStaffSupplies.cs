@@ -451,14 +451,13 @@ namespace Trace.Opration.RptSupplies
 
         private void xrTableCell16_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // By this point Text holds the bound value. Convert.ToDateTime throws FormatException
-            // when it isn't a date, including empty text.
-            this.xrTableCell16.Text = Convert.ToDateTime(this.xrTableCell16.Text).ToString("yyyy/MM/dd");
+            // By this point Text holds the bound value. An empty date prints blank.
+            this.xrTableCell16.Text = this.xrTableCell16.Text == "" ? "" : Convert.ToDateTime(this.xrTableCell16.Text).ToString("yyyy/MM/dd");
         }
 
         private void xrTableCell17_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            this.xrTableCell17.Text = Convert.ToDateTime(this.xrTableCell17.Text).ToString("yyyy/MM/dd");
+            this.xrTableCell17.Text = this.xrTableCell17.Text == "" ? "" : Convert.ToDateTime(this.xrTableCell17.Text).ToString("yyyy/MM/dd");
         }
 
         /// <summary>
