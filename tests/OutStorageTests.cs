@@ -132,6 +132,27 @@ namespace Trace.Tests
         }
 
         [Test]
+        public void AFailedSaveIsNotReportedAsSuccessAndTheCourierBadgeRetriesIt()
+        {
+            Request(1, 1, 10, 1);
+            Package(101, 10, DateTime.Now.AddDays(30));
+            Open();
+            Scan("P101");
+            Scan("0007");
+            Sql("create trigger refuse before update on trcPackageSerial begin select raise(abort, 'refused'); end");
+            Scan("0008");
+
+            Assert.AreEqual(1, boxes.Count);
+            Assert.AreNotEqual("执行成功", Tip);
+            Assert.IsTrue(Find("panel1").Enabled);
+            Sql("drop trigger refuse");
+            Scan("0008");
+            Assert.AreEqual("执行成功", Tip);
+            Assert.IsTrue(Common.ToBoolean(Query("select boutFlag from trcPackageSerial").Rows[0][0]));
+            Assert.AreEqual(1, Common.ToInt(Query("select iSendNum from trcGetBackInfo").Rows[0][0]));
+        }
+
+        [Test]
         public void RejectedScansGiveTheirTipAndAddNothing()
         {
             Request(1, 1, 10, 1);

@@ -423,9 +423,9 @@ namespace Trace.Opration
                 r["iPackageTypeID"] = dsTrcWashingXdInfo.Tables[1].Rows[0]["iPackageTypeId"];
                 dssave.Tables[0].Rows.Add(r);
                 db.SaveData(dssave);
-                // The new record is scanned with a "P" plus its iPackageTypeID. The lookup in
-                // scanPackage is by iPackageID, so that is the value compared there.
-                scanPackage("P"+r["iPackageTypeID"].ToString());
+                // The new record is scanned with a "P" plus its iPackageID, the value that
+                // scanPackage looks up.
+                scanPackage("P"+r["iPackageID"].ToString());
                 // dssave is cleared after the save so the next bottle starts from an empty table
                 // with the same schema.
                 dssave.Clear();
@@ -506,11 +506,11 @@ namespace Trace.Opration
                 }
                 // Packages expiring before the start of the day three days from now need explicit
                 // confirmation. Cancel is the default button, so a bare Enter press does not issue
-                // the package. The time is shown as "H:m" without a date.
+                // the package. The expiry is shown with its date.
                 if (Common.ToDatetime(r["dODDate"]) < System.DateTime.Today.AddDays(3))
                 {
-                    Tip("包将于"+Common.ToDatetime(r["dODDate"]).ToString("H:m")+"过期",Color.Red,"alarm1");
-                    if (MessageBox.Show("包将于" + Common.ToDatetime(r["dODDate"]).ToString("H:m") + "过期，是否发放？", "过期提醒", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
+                    Tip("包将于"+Common.ToDatetime(r["dODDate"]).ToString("yyyy-MM-dd HH:mm")+"过期",Color.Red,"alarm1");
+                    if (MessageBox.Show("包将于" + Common.ToDatetime(r["dODDate"]).ToString("yyyy-MM-dd HH:mm") + "过期，是否发放？", "过期提醒", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
                     {
                         scanWaitTip("标签扫描等待中...");
                         txtBarCode.Focus();
@@ -636,8 +636,8 @@ namespace Trace.Opration
                 int k = 0;
                 string packageID = "";
                 // Builds a quoted, comma-separated ID list for the IN clause, doubling single
-                // quotes. With IDs 12 and 15 this gives '12','15'. An empty list leaves the IN
-                // clause empty.
+                // quotes. With IDs 12 and 15 this gives '12','15'. An empty list issues no
+                // package, so the update is skipped.
                 foreach (string iPackageID in iPackageIDlist)
                 {
                     if (k == 0)
@@ -676,7 +676,8 @@ namespace Trace.Opration
                     }
                     // The package update runs before the request rows are saved. The two calls are
                     // separate, so a failure in SaveData leaves the packages marked as issued.
-                    db.ExecuteSqlCmd(sb.ToString());
+                    if (packageID != "")
+                        db.ExecuteSqlCmd(sb.ToString());
                     db.SaveData(dstrcGetBackInfo);
                     
                     dsSend.Tables[0].Rows.Clear();
@@ -685,9 +686,9 @@ namespace Trace.Opration
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message);
+                    return;
                 }
-                // This runs even when the inner catch has shown an error, so the screen still
-                // reports success and disables the panel.
+                // Reached only when the packages and the request rows were saved.
                 lblRequestInfo.Text = "";
                 
                 Tip("执行成功",Color.Green, "执行成功");
