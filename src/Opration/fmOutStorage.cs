@@ -50,7 +50,7 @@ namespace Trace.Opration
         public int itype = 0;//0常规请领 1随机请领
         private string dept = "";//护士明细 
         private string requestIds = "";//存放requestID 用于保存时修改数量,
-        private int i = 0;
+        private int badgeCount = 0;
         private DataSet dssave = new DataSet();//用于新增trcWashOpTimes
         
         public fmOutStorage()
@@ -594,9 +594,9 @@ namespace Trace.Opration
         {
             try
             {
-                // The shortfall prompt is shown only for the first badge scan (i == 0), so
-                // confirming once lets the courier badge complete the issue.
-                if (!checkNum() && i == 0)
+                // The shortfall prompt is shown only for the first badge scan (badgeCount == 0),
+                // so confirming once lets the courier badge complete the issue.
+                if (!checkNum() && badgeCount == 0)
                 {
                     Tip( "登记数量未达到申请需求！",Color.Red,"数量未完成请继续添加");
                     if (MessageBox.Show("发放单数量未满足，是否出库？", "出库提醒", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
@@ -620,14 +620,14 @@ namespace Trace.Opration
                 // The first badge is the issuer: it sets the session operator in Data and returns
                 // to wait for the second badge. Every later badge is used as the courier
                 // (iGiveOpid).
-                if (i == 0)
+                if (badgeCount == 0)
                 {
                     Data.CurrentDeptId = Common.ToInt(ds.Tables[0].Rows[0]["iDeptId"].ToString());
                     Data.OPID = Common.ToInt(ds.Tables[0].Rows[0]["No_Staff"]);
                     Data.OPName = ds.Tables[0].Rows[0]["cname"].ToString();
                     Data.OPCode = ds.Tables[0].Rows[0]["cstaffcode"].ToString();
                     Data.CurrentWorkstation = Common.ToInt(ds.Tables[0].Rows[0]["No_NurseWorkStation"]);
-                    i++;
+                    badgeCount++;
                     Tip( "请扫描工牌" ,Color.Red, "请扫描下送人工牌");
                     scanWaitTip("标签扫描等待中...");
                     txtBarCode.Focus();
@@ -693,7 +693,7 @@ namespace Trace.Opration
                 
                 Tip("执行成功",Color.Green, "执行成功");
                 scanWaitTip("标签扫描等待中...");
-                // Disabling the panel ends the session. Nothing shown here resets i,
+                // Disabling the panel ends the session. Nothing shown here resets badgeCount,
                 // iPackageIDlist or pNums for another request.
                 panel1.Enabled = false;
 
