@@ -48,7 +48,7 @@ namespace Trace.Opration
         public int no_NurseWorkstation = 0;//申请护士站
         public string nosendname = "";
         public int itype = 0;//0常规请领 1随机请领
-        private string dept = "";//护士明细 
+        private string requestListHeader = "";//护士明细 
         private string requestIds = "";//存放requestID 用于保存时修改数量,
         private int badgeCount = 0;
         private DataSet dssave = new DataSet();//用于新增trcWashOpTimes
@@ -766,8 +766,8 @@ namespace Trace.Opration
                 this.dstrcGetBackInfo = SqlHelper.ExecuteDataset(IniFile.GetDbConnStr("OpDb"), CommandType.Text, sb1.ToString());
                 dstrcGetBackInfo.Tables[0].TableName = "trcGetBackInfo";
                 dstrcGetBackInfo.Tables[0].PrimaryKey = new DataColumn[] { dstrcGetBackInfo.Tables[0].Columns["ID"] };
-                dept = "发放清单:";
-                lblRequestInfo.Text = dept;
+                requestListHeader = "发放清单:";
+                lblRequestInfo.Text = requestListHeader;
                 foreach (DataRow r in dsRequest.Tables[0].Rows)
                 {
                     // Types that already have a pending iSendNum are left off the list, so
@@ -789,7 +789,7 @@ namespace Trace.Opration
                 }
                 // If every type was skipped, the label still holds only the header, and the panel
                 // stays disabled.
-                if (lblRequestInfo.Text == dept)
+                if (lblRequestInfo.Text == requestListHeader)
                 {
                     Tip("科室无发放信息...",Color.Red,"Alarm1");
                     return;
@@ -844,7 +844,7 @@ namespace Trace.Opration
             bool b = false;
             string errtip = "";
             // Rebuilds the whole progress label on every call, in the form Type(cur/need);.
-            lblRequestInfo.Text = dept;
+            lblRequestInfo.Text = requestListHeader;
             foreach (PackageNum p in pNums)
             {
                 if (p.iPackagetypeid == iPackageTypeId)
