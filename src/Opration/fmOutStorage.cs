@@ -841,7 +841,7 @@ namespace Trace.Opration
         /// <returns></returns>
         private bool changeInfoNum(int iPackageTypeId)
         {
-            bool b = false;
+            bool matched = false;
             string errtip = "";
             // Rebuilds the whole progress label on every call, in the form Type(cur/need);.
             lblRequestInfo.Text = requestListHeader;
@@ -856,7 +856,7 @@ namespace Trace.Opration
                     else
                     {
                         p.iCurNum++;
-                        b = true;
+                        matched = true;
                     }
                 }
                 lblRequestInfo.Text += p.cPackageType;
@@ -874,10 +874,10 @@ namespace Trace.Opration
             }
             else
             {
-                if (!b)
+                if (!matched)
                     Tip("包类型不匹配！", Color.Red, "Alarm1");
             }
-            return b;
+            return matched;
         }
 
         private void txtBarCode_KeyDown(object sender, KeyEventArgs e)
