@@ -400,9 +400,7 @@ namespace Trace.Opration
         /// <param name="barCode"></param>
         private void scanSHP(string barCode)
         {
-            // The stripped value is not used. The bottle is always typed from the first row of the
-            // second query in bind().
-            string query = barCode.Replace("SH", "");
+            // The bottle is always typed from the first row of the second query in bind().
             FrameDb db = new FrameDb();
             try
             {
@@ -609,7 +607,7 @@ namespace Trace.Opration
                 FrameDb db = new FrameDb();
                 string query = barCode.Replace("GH", "");
                 string Sql = "select No_Staff,cStaffCode,cName,No_NurseWorkStation,iDeptId from pubdictstaff where cStaffCode=@cStaffCode";
-                DataSet ds = SqlHelper.ExecuteDataset(IniFile.GetDbConnStr("OpDb"), CommandType.Text, Sql.ToString(), new SqlParameter("@cStaffCode", query));
+                DataSet ds = SqlHelper.ExecuteDataset(IniFile.GetDbConnStr("OpDb"), CommandType.Text, Sql, new SqlParameter("@cStaffCode", query));
                 if (ds.Tables[0].Rows.Count < 1)
                 {
                     Tip("医护编号异常,请核对...",Color.Red,"Alarm1");
@@ -622,7 +620,7 @@ namespace Trace.Opration
                 // (iGiveOpid).
                 if (badgeCount == 0)
                 {
-                    Data.CurrentDeptId = Common.ToInt(ds.Tables[0].Rows[0]["iDeptId"].ToString());
+                    Data.CurrentDeptId = Common.ToInt(ds.Tables[0].Rows[0]["iDeptId"]);
                     Data.OPID = Common.ToInt(ds.Tables[0].Rows[0]["No_Staff"]);
                     Data.OPName = ds.Tables[0].Rows[0]["cname"].ToString();
                     Data.OPCode = ds.Tables[0].Rows[0]["cstaffcode"].ToString();
