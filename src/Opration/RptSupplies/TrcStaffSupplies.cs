@@ -433,10 +433,10 @@ namespace Trace.Opration.RptSupplies
         private void xrLabel6_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             DataView dataView = Data.GetDataView("dictstaff");
-            dataView.RowFilter = "no_staff=" + QuaroLix.Clients.Commons.Common.ToInt(this.WorkStationNurser);
+            dataView.RowFilter = "no_staff=" + Common.ToInt(this.WorkStationNurser);
             if (dataView.Count > 0)
             {
-                this.xrLabel6.Text = QuaroLix.Clients.Commons.Common.ToString(dataView[0]["staffname"]);
+                this.xrLabel6.Text = Common.ToString(dataView[0]["staffname"]);
             }
             else
             {
@@ -466,10 +466,10 @@ namespace Trace.Opration.RptSupplies
         private void xrTableCell18_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             DataView dataView = Data.GetDataView("dictstaff");
-            dataView.RowFilter = "no_staff=" + QuaroLix.Clients.Commons.Common.ToInt(this.xrTableCell18.Text.Trim());
+            dataView.RowFilter = "no_staff=" + Common.ToInt(this.xrTableCell18.Text.Trim());
             if (dataView.Count > 0)
             {
-                this.xrTableCell18.Text = QuaroLix.Clients.Commons.Common.ToString(dataView[0]["staffname"]);
+                this.xrTableCell18.Text = Common.ToString(dataView[0]["staffname"]);
             }
             else
             {
@@ -483,10 +483,10 @@ namespace Trace.Opration.RptSupplies
         private void xrTableCell19_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             DataView dataView = Data.GetDataView("dictstaff");
-            dataView.RowFilter = "no_staff=" + QuaroLix.Clients.Commons.Common.ToInt(this.xrTableCell19.Text.Trim());
+            dataView.RowFilter = "no_staff=" + Common.ToInt(this.xrTableCell19.Text.Trim());
             if (dataView.Count > 0)
             {
-                this.xrTableCell19.Text = QuaroLix.Clients.Commons.Common.ToString(dataView[0]["staffname"]);
+                this.xrTableCell19.Text = Common.ToString(dataView[0]["staffname"]);
             }
             else
             {
@@ -507,10 +507,10 @@ namespace Trace.Opration.RptSupplies
         private void xrTableCell3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             DataView dataView = Data.GetDataView("TrcDictSupplies");
-            dataView.RowFilter = "ID=" + QuaroLix.Clients.Commons.Common.ToInt(this.xrTableCell3.Text.Trim());
+            dataView.RowFilter = "ID=" + Common.ToInt(this.xrTableCell3.Text.Trim());
             if (dataView.Count > 0)
             {
-                this.xrTableCell3.Text = QuaroLix.Clients.Commons.Common.ToString(dataView[0]["SuppliesName"]);
+                this.xrTableCell3.Text = Common.ToString(dataView[0]["SuppliesName"]);
             }
             else
             {
@@ -524,10 +524,10 @@ namespace Trace.Opration.RptSupplies
         private void xrTableCell4_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             DataView dataView = Data.GetDataView("TrcDictSuppliesResult");
-            dataView.RowFilter = "ID=" + QuaroLix.Clients.Commons.Common.ToInt(this.xrTableCell4.Text.Trim());
+            dataView.RowFilter = "ID=" + Common.ToInt(this.xrTableCell4.Text.Trim());
             if (dataView.Count > 0)
             {
-                this.xrTableCell4.Text = QuaroLix.Clients.Commons.Common.ToString(dataView[0]["RptResultName"]);
+                this.xrTableCell4.Text = Common.ToString(dataView[0]["RptResultName"]);
             }
             else
             {
