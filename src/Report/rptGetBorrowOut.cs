@@ -55,12 +55,12 @@ namespace Trace.Report
             this.InitializeComponent();
         }
 
-        public rptGetBorrowOut(string liseName, string deptaName, string sTime)
+        public rptGetBorrowOut(string listName, string deptName, string sTime)
         {
             // Must run first: it creates the labels whose default texts the next lines overwrite.
             this.InitializeComponent();
-            this.xrLabelBiao.Text = liseName;
-            this.xrLabelName.Text = deptaName;
+            this.xrLabelBiao.Text = listName;
+            this.xrLabelName.Text = deptName;
             this.xrLabelTime.Text = sTime;
         }
 
